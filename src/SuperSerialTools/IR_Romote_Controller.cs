@@ -17,6 +17,7 @@ namespace SuperSerialTools
         private string openFileDialog = null;
         private int counter;
         private int second = 10;
+        private System.Drawing.Point mouseDownPoint;
 
         public IR_Romote_Controller()
         {
@@ -214,70 +215,70 @@ namespace SuperSerialTools
         #endregion
 
         /// <summary>
-        /// These buttons call IR_Romote_Send_Command on WebosSerialTool.Webos_SerialTool.Form, not
-        /// on this instance. Only POWER goes through IR_Romoter and the loaded file's IR_CODE
+        /// These buttons call this window's own IR_Romote_Send_Command. Only POWER goes through
+        /// IR_Romoter and the loaded file's IR_CODE
         /// section. INPUT reads its code from the IR_KEY section of the loaded file.
         /// </summary>
-        private void INPUT_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command(INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_KEY", "INPUT"));
-        private void ARC_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("79");      //ARC
-        private void ONE_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("11");
-        private void TWO_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("12");        //TWO
-        private void THREE_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("13");      //THREE
-        private void FOUR_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("14");       //FOUR
-        private void FIVE_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("15");       //FIVE
-        private void SIX_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("16");        //SIX
-        private void SEVEN_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("17");      //SEVEN
-        private void EIGHT_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("18");      //EIGHT
-        private void NINE_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("19");       //NINE
-        private void ZERO_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("10");       //ZERO
-        private void RGB_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("D5");        //RGB
-        private void TV_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("D6");         //TV
-        private void AV1_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("5A");        //AV1
-        private void AV2_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("D0");        //AV2
-        private void AV3_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("D1");        //AV3
-        private void COMP1_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("BF");        //COMP1
-        private void COMP2_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("D4");        //COMP2
-        private void HDMI1_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("CE");        //HDMI1
-        private void HDMI2_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("CC");        //HDMI2
-        private void HDMI3_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("E9");        //HDMI3
-        private void HDMI4_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("DA");        //HDMI4
-        private void INSTART_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("FB");     //INSTART
-        private void MENU_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("43");        //MENU
-        private void EXIT_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("5B");        //EXIT
-        private void UP_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("40");          //UP
-        private void DOWN_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("41");        //DOWN
+        private void INPUT_Click(object sender, EventArgs e) => IR_Romote_Send_Command(INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_KEY", "INPUT"));
+        private void ARC_Click(object sender, EventArgs e) => IR_Romote_Send_Command("79");      //ARC
+        private void ONE_Click(object sender, EventArgs e) => IR_Romote_Send_Command("11");
+        private void TWO_Click(object sender, EventArgs e) => IR_Romote_Send_Command("12");        //TWO
+        private void THREE_Click(object sender, EventArgs e) => IR_Romote_Send_Command("13");      //THREE
+        private void FOUR_Click(object sender, EventArgs e) => IR_Romote_Send_Command("14");       //FOUR
+        private void FIVE_Click(object sender, EventArgs e) => IR_Romote_Send_Command("15");       //FIVE
+        private void SIX_Click(object sender, EventArgs e) => IR_Romote_Send_Command("16");        //SIX
+        private void SEVEN_Click(object sender, EventArgs e) => IR_Romote_Send_Command("17");      //SEVEN
+        private void EIGHT_Click(object sender, EventArgs e) => IR_Romote_Send_Command("18");      //EIGHT
+        private void NINE_Click(object sender, EventArgs e) => IR_Romote_Send_Command("19");       //NINE
+        private void ZERO_Click(object sender, EventArgs e) => IR_Romote_Send_Command("10");       //ZERO
+        private void RGB_Click(object sender, EventArgs e) => IR_Romote_Send_Command("D5");        //RGB
+        private void TV_Click(object sender, EventArgs e) => IR_Romote_Send_Command("D6");         //TV
+        private void AV1_Click(object sender, EventArgs e) => IR_Romote_Send_Command("5A");        //AV1
+        private void AV2_Click(object sender, EventArgs e) => IR_Romote_Send_Command("D0");        //AV2
+        private void AV3_Click(object sender, EventArgs e) => IR_Romote_Send_Command("D1");        //AV3
+        private void COMP1_Click(object sender, EventArgs e) => IR_Romote_Send_Command("BF");        //COMP1
+        private void COMP2_Click(object sender, EventArgs e) => IR_Romote_Send_Command("D4");        //COMP2
+        private void HDMI1_Click(object sender, EventArgs e) => IR_Romote_Send_Command("CE");        //HDMI1
+        private void HDMI2_Click(object sender, EventArgs e) => IR_Romote_Send_Command("CC");        //HDMI2
+        private void HDMI3_Click(object sender, EventArgs e) => IR_Romote_Send_Command("E9");        //HDMI3
+        private void HDMI4_Click(object sender, EventArgs e) => IR_Romote_Send_Command("DA");        //HDMI4
+        private void INSTART_Click(object sender, EventArgs e) => IR_Romote_Send_Command("FB");     //INSTART
+        private void MENU_Click(object sender, EventArgs e) => IR_Romote_Send_Command("43");        //MENU
+        private void EXIT_Click(object sender, EventArgs e) => IR_Romote_Send_Command("5B");        //EXIT
+        private void UP_Click(object sender, EventArgs e) => IR_Romote_Send_Command("40");          //UP
+        private void DOWN_Click(object sender, EventArgs e) => IR_Romote_Send_Command("41");        //DOWN
         /// <summary>
         /// Single-digit codes such as "7" are passed unpadded; nothing in this file pads them to
         /// two characters.
         /// </summary>
-        private void LIFT_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("7");         //LIFT
-        private void RIGHT_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("6");        //RIGHT
-        private void OK_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("44");          //OK
-        private void VOLUME_PLUS_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("2");    //VOLUME_PLUS
-        private void VOLUME_MINUS_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("3");   //VOLUME_MINUS
-        private void MUTE_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("9");      //MUTE
-        private void INSTOP_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("FA");     //INSTOP
-        private void CHANNEL_PLUS_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("0");   //CHANNEL_PLUS
-        private void CHANNEL_MINUS_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("1");   //CHANNEL_MINUS
-        private void PSM_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("4D");       //PSM
-        private void P_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("FC");          //P
-        private void SM_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("FD");         //SM
-        private void SSM_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("52");        //SSM
-        private void PIP_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("60");         //PIP
-        private void CAP_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("39");        //CAPTURE
-        private void MPX_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("0A");        //MPX
-        private void INFO_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("AA");       //INFO
-        private void STILL_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("65");      //STILL
-        private void HDMIHOT_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("A6");    //HDMIHOT
-        private void USBHOT_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("EE");      //USBHOT
-        private void SMPLINK_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("7E");     //SMPLINK
-        private void Play_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("B0");        //Play
-        private void PAUSE_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("BA");       //PAUSE
-        private void TILT_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("F9");        //TILT
-        private void EYE_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("95");         //EYE
-        private void PREVIOUS_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("B2");     //PREVIOUS
-        private void NEXT_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("B3");         //NEXT
-        private void HOME_Click(object sender, EventArgs e) => WebosSerialTool.Webos_SerialTool.Form.IR_Romote_Send_Command("7C");         //HOME
+        private void LIFT_Click(object sender, EventArgs e) => IR_Romote_Send_Command("7");         //LIFT
+        private void RIGHT_Click(object sender, EventArgs e) => IR_Romote_Send_Command("6");        //RIGHT
+        private void OK_Click(object sender, EventArgs e) => IR_Romote_Send_Command("44");          //OK
+        private void VOLUME_PLUS_Click(object sender, EventArgs e) => IR_Romote_Send_Command("2");    //VOLUME_PLUS
+        private void VOLUME_MINUS_Click(object sender, EventArgs e) => IR_Romote_Send_Command("3");   //VOLUME_MINUS
+        private void MUTE_Click(object sender, EventArgs e) => IR_Romote_Send_Command("9");      //MUTE
+        private void INSTOP_Click(object sender, EventArgs e) => IR_Romote_Send_Command("FA");     //INSTOP
+        private void CHANNEL_PLUS_Click(object sender, EventArgs e) => IR_Romote_Send_Command("0");   //CHANNEL_PLUS
+        private void CHANNEL_MINUS_Click(object sender, EventArgs e) => IR_Romote_Send_Command("1");   //CHANNEL_MINUS
+        private void PSM_Click(object sender, EventArgs e) => IR_Romote_Send_Command("4D");       //PSM
+        private void P_Click(object sender, EventArgs e) => IR_Romote_Send_Command("FC");          //P
+        private void SM_Click(object sender, EventArgs e) => IR_Romote_Send_Command("FD");         //SM
+        private void SSM_Click(object sender, EventArgs e) => IR_Romote_Send_Command("52");        //SSM
+        private void PIP_Click(object sender, EventArgs e) => IR_Romote_Send_Command("60");         //PIP
+        private void CAP_Click(object sender, EventArgs e) => IR_Romote_Send_Command("39");        //CAPTURE
+        private void MPX_Click(object sender, EventArgs e) => IR_Romote_Send_Command("0A");        //MPX
+        private void INFO_Click(object sender, EventArgs e) => IR_Romote_Send_Command("AA");       //INFO
+        private void STILL_Click(object sender, EventArgs e) => IR_Romote_Send_Command("65");      //STILL
+        private void HDMIHOT_Click(object sender, EventArgs e) => IR_Romote_Send_Command("A6");    //HDMIHOT
+        private void USBHOT_Click(object sender, EventArgs e) => IR_Romote_Send_Command("EE");      //USBHOT
+        private void SMPLINK_Click(object sender, EventArgs e) => IR_Romote_Send_Command("7E");     //SMPLINK
+        private void Play_Click(object sender, EventArgs e) => IR_Romote_Send_Command("B0");        //Play
+        private void PAUSE_Click(object sender, EventArgs e) => IR_Romote_Send_Command("BA");       //PAUSE
+        private void TILT_Click(object sender, EventArgs e) => IR_Romote_Send_Command("F9");        //TILT
+        private void EYE_Click(object sender, EventArgs e) => IR_Romote_Send_Command("95");         //EYE
+        private void PREVIOUS_Click(object sender, EventArgs e) => IR_Romote_Send_Command("B2");     //PREVIOUS
+        private void NEXT_Click(object sender, EventArgs e) => IR_Romote_Send_Command("B3");         //NEXT
+        private void HOME_Click(object sender, EventArgs e) => IR_Romote_Send_Command("7C");         //HOME
         #region 保存
         private void 保存ToolStripMenuItem_Click(object sender, EventArgs e)
         {
@@ -303,11 +304,38 @@ namespace SuperSerialTools
         }
         #endregion
 
+        /// <summary>
+        /// Turns the edit mode on and off. While it is on, the key buttons follow the mouse when
+        /// dragged with the left button, and 保存 records POWER's new position.
+        /// </summary>
         private void 编辑ToolStripMenuItem_Click(object sender, EventArgs e)
-        { }
+        {
+            编辑ToolStripMenuItem.Checked = !编辑ToolStripMenuItem.Checked;
+            foreach (Control button in tabPage1.Controls)
+            {
+                button.MouseDown -= button_MouseDown;
+                button.MouseMove -= button_MouseMove;
+                if (编辑ToolStripMenuItem.Checked)
+                {
+                    button.MouseDown += button_MouseDown;
+                    button.MouseMove += button_MouseMove;
+                }
+            }
+        }
 
         private void 另存为ToolStripMenuItem_Click(object sender, EventArgs e)
-        { }
+        {
+            SaveFileDialog saveFileDialog = new SaveFileDialog();
+            saveFileDialog.Filter = "红外配置文件(*.irini)|*.irini|All Files(*.*)|*.*";
+
+            if (saveFileDialog.ShowDialog() == DialogResult.OK)
+            {
+                IrininFileDialog = System.IO.Path.GetFileName(saveFileDialog.FileName);
+                this.openFileDialog = saveFileDialog.FileName;
+                label3.Text = "配置文件：" + IrininFileDialog;
+                保存ToolStripMenuItem_Click(sender, e);
+            }
+        }
 
         private void Send_Ir_Click(object sender, EventArgs e)
         {
@@ -354,9 +382,18 @@ namespace SuperSerialTools
         }
         #endregion
         private void button_MouseDown(object sender, MouseEventArgs e)
-        {}
+        {
+            // Where in the button it was grabbed, so the button keeps that point under the mouse.
+            if (e.Button == MouseButtons.Left)
+                mouseDownPoint = e.Location;
+        }
 
         private void button_MouseMove(object sender, MouseEventArgs e)
-        {}
+        {
+            if (e.Button != MouseButtons.Left)
+                return;
+            Control button = (Control)sender;
+            button.Location = new System.Drawing.Point(button.Left + e.X - mouseDownPoint.X, button.Top + e.Y - mouseDownPoint.Y);
+        }
     }
 }
