@@ -169,6 +169,7 @@ namespace WhiteBalanc
 
         private void WhiteBalanceSave_Click(object sender, FormClosedEventArgs e)
         {
+            WhiteBalance_Build_Click(sender, e);
         }
         private void WhiteBalance_Build_Click(object sender, EventArgs e)
         {
