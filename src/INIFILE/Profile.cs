@@ -18,6 +18,7 @@ namespace INIFILE
         /// loaded, and 浏览 lists this file because of its .irini ending.
         /// </summary>
         private const string DefaultProfileName = "Default.irini";
+        private static readonly Encoding Utf8 = new UTF8Encoding(false);
 
         #region 读取配置
         public static string LoadProfilefile(string file, string section, string key)
@@ -28,7 +29,7 @@ namespace INIFILE
             file = ProfilePath(file);
             if (!File.Exists(file))
                 return "";
-            KeyDataCollection keys = Parser().ReadFile(file, Encoding.UTF8)[section];
+            KeyDataCollection keys = Parser().ReadFile(file, Utf8)[section];
             return keys == null ? "" : keys[key] ?? "";
         }
         #endregion
@@ -38,10 +39,10 @@ namespace INIFILE
         {
             file = ProfilePath(file);
             FileIniDataParser parser = Parser();
-            IniData data = File.Exists(file) ? parser.ReadFile(file, Encoding.UTF8) : new IniData();
+            IniData data = File.Exists(file) ? parser.ReadFile(file, Utf8) : new IniData();
             data.Sections.AddSection(section);
             data[section][key] = value;
-            parser.WriteFile(file, data, Encoding.UTF8);
+            parser.WriteFile(file, data, Utf8);
         }
         #endregion
 
