@@ -87,8 +87,8 @@ namespace SuperSerialTools.Tests
                 }
                 else if (dialog != null && FileAnswers.Count > 0)
                 {
-                    Field<ComboBox>(dialog, "fileNameComboBox").Text = FileAnswers.Dequeue();
-                    Field<Button>(dialog, "openSaveButton").PerformClick();
+                    ((ComboBox)typeof(FileDialog).GetField("fileNameComboBox", Private).GetValue(dialog)).Text = FileAnswers.Dequeue();
+                    ((Button)typeof(FileDialog).GetField("openSaveButton", Private).GetValue(dialog)).PerformClick();
                 }
                 else
                 {
@@ -143,12 +143,16 @@ namespace SuperSerialTools.Tests
             Thread.Sleep(500);
         }
 
-        /// <summary>Runs the action and gives the bytes the TV stand-in received meanwhile, in hex.</summary>
-        public static string Sent(Action action)
+        /// <summary>
+        /// Runs the action, waits waitMs and then until the stand-in takes in no more, and gives the
+        /// bytes it received meanwhile, in hex.
+        /// </summary>
+        public static string Sent(Action action, int waitMs = 0)
         {
             long start = new FileInfo(TvLog).Length;
             lock (Messages) Messages.Clear();
             Run(action);
+            Thread.Sleep(waitMs);
             long length = start, stable = 0;
             for (int i = 0; i < 50 && stable < 3; i++)
             {
