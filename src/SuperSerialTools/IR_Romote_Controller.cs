@@ -44,11 +44,7 @@ namespace SuperSerialTools
 
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
-                IrininFileDialog = System.IO.Path.GetFileName(openFileDialog.FileName);
-                // The full path is kept for all later profile reads and writes; the label shows
-                // only the file name.
-                this.openFileDialog = openFileDialog.FileName;
-                label3.Text = "配置文件：" + IrininFileDialog;
+                Set_Profile(openFileDialog.FileName);
                 string strpath = AppDomain.CurrentDomain.BaseDirectory;
                 CodeFormat.Text = INIFILE.Profile.LoadProfilefile(this.openFileDialog, "IR_SETTING", "CodeFormat");
                 Header_Code.Text = INIFILE.Profile.LoadProfilefile(this.openFileDialog, "IR_SETTING", "HEADER_CODE");
@@ -57,6 +53,17 @@ namespace SuperSerialTools
                 HEADER_CODE_Click(sender, e);
 
             }
+        }
+
+        /// <summary>
+        /// Makes the file the loaded profile. The full path is kept for all later profile reads and
+        /// writes; the label shows only the file name.
+        /// </summary>
+        private void Set_Profile(string file)
+        {
+            IrininFileDialog = System.IO.Path.GetFileName(file);
+            this.openFileDialog = file;
+            label3.Text = "配置文件：" + IrininFileDialog;
         }
 
         #endregion
@@ -330,9 +337,7 @@ namespace SuperSerialTools
 
             if (saveFileDialog.ShowDialog() == DialogResult.OK)
             {
-                IrininFileDialog = System.IO.Path.GetFileName(saveFileDialog.FileName);
-                this.openFileDialog = saveFileDialog.FileName;
-                label3.Text = "配置文件：" + IrininFileDialog;
+                Set_Profile(saveFileDialog.FileName);
                 保存ToolStripMenuItem_Click(sender, e);
             }
         }
@@ -360,25 +365,8 @@ namespace SuperSerialTools
         #region 打开串口设置窗口
         private void 串口设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // A closed settings window is disposed, so a new one is created when the stored one is
-            // null or disposed. Otherwise the existing window is brought to the front.
-            if (SerialsttingForm.Serialsetting.Form == null)
-            {
-                SerialsttingForm.Serialsetting.Form = new SerialsttingForm.Serialsetting();
-                SerialsttingForm.Serialsetting.Form.StartPosition = FormStartPosition.CenterScreen;
-                SerialsttingForm.Serialsetting.Form.Show();
-            }
-            else if (SerialsttingForm.Serialsetting.Form.IsDisposed)
-            {
-                SerialsttingForm.Serialsetting.Form = new SerialsttingForm.Serialsetting();
-                SerialsttingForm.Serialsetting.Form.StartPosition = FormStartPosition.CenterScreen;
-                SerialsttingForm.Serialsetting.Form.Show();
-            }
-            else
-            {
-                SerialsttingForm.Serialsetting.Form.Activate();
-            }
-
+            // A new settings window when none is open, else the open one brought to the front.
+            SerialsttingForm.Serialsetting.Form = SerialTools.ShowForm(SerialsttingForm.Serialsetting.Form);
         }
         #endregion
         private void button_MouseDown(object sender, MouseEventArgs e)

@@ -69,7 +69,7 @@ namespace SuperSerialTools
         /// A closed window is disposed, so a new one is shown when the stored one is null or
         /// disposed. Otherwise the open one is brought to the front.
         /// </summary>
-        private static T ShowForm<T>(T form) where T : Form, new()
+        internal static T ShowForm<T>(T form) where T : Form, new()
         {
             if (form == null || form.IsDisposed)
             {
