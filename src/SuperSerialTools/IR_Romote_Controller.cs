@@ -223,8 +223,8 @@ namespace SuperSerialTools
 
         /// <summary>
         /// These buttons call this window's own IR_Romote_Send_Command. Only POWER goes through
-        /// IR_Romoter and the loaded file's IR_CODE
-        /// section. INPUT reads its code from the IR_KEY section of the loaded file.
+        /// IR_Romoter and the loaded file's IR_CODE section. INPUT reads its code from the IR_KEY
+        /// section of the loaded file.
         /// </summary>
         private void INPUT_Click(object sender, EventArgs e) => IR_Romote_Send_Command(INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_KEY", "INPUT"));
         private void ARC_Click(object sender, EventArgs e) => IR_Romote_Send_Command("79");      //ARC
