@@ -115,6 +115,9 @@ namespace SuperSerialTools.Tests
         public void SendButton_SendsTheCodeBox_AndAnEmptyBoxGivesAMessage()
         {
             IR_Romote_Controller remote = NewRemote();
+            Run(() => SerialsttingForm.Serialsetting.Form.Close());
+            Click(remote, "串口设置ToolStripMenuItem");
+            Assert.True(SerialsttingForm.Serialsetting.Form.Visible);
             Header(remote, "NEC", "0x1234");
             SetText(remote, "Send_Ir_Code", "0x44");
             Assert.Equal("AA A7 05 01 12 34 44 FF", Sent(() => Click(remote, "Send_Ir")));

@@ -365,8 +365,25 @@ namespace SuperSerialTools
         #region 打开串口设置窗口
         private void 串口设置ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // A new settings window when none is open, else the open one brought to the front.
-            SerialsttingForm.Serialsetting.Form = SerialTools.ShowForm(SerialsttingForm.Serialsetting.Form);
+            // A closed settings window is disposed, so a new one is created when the stored one is
+            // null or disposed. Otherwise the existing window is brought to the front.
+            if (SerialsttingForm.Serialsetting.Form == null)
+            {
+                SerialsttingForm.Serialsetting.Form = new SerialsttingForm.Serialsetting();
+                SerialsttingForm.Serialsetting.Form.StartPosition = FormStartPosition.CenterScreen;
+                SerialsttingForm.Serialsetting.Form.Show();
+            }
+            else if (SerialsttingForm.Serialsetting.Form.IsDisposed)
+            {
+                SerialsttingForm.Serialsetting.Form = new SerialsttingForm.Serialsetting();
+                SerialsttingForm.Serialsetting.Form.StartPosition = FormStartPosition.CenterScreen;
+                SerialsttingForm.Serialsetting.Form.Show();
+            }
+            else
+            {
+                SerialsttingForm.Serialsetting.Form.Activate();
+            }
+
         }
         #endregion
         private void button_MouseDown(object sender, MouseEventArgs e)

@@ -27,7 +27,35 @@ namespace WhiteBalanc
         /// </summary>
         public bool SerialTools_frm1()//封装判断方法（比较常用）
         {
-            return frm1.SerialTools_frm1();
+            if (frm1.sp1.IsOpen)
+            {
+                return true;//若果打开，返回true
+            }
+            else
+            {
+                if (Serialsetting.Form == null)//为空，创建
+                {
+                    Serialsetting.Form = new Serialsetting();
+                    Serialsetting.Form.StartPosition = FormStartPosition.CenterScreen;
+                    Serialsetting.Form.Show();
+                    return false;
+                }
+                else
+                {
+                    if (Serialsetting.Form.IsDisposed)//释放
+                    {
+                        Serialsetting.Form = new Serialsetting();
+                        Serialsetting.Form.StartPosition = FormStartPosition.CenterScreen;
+                        Serialsetting.Form.Show();
+                        return false;
+                    }
+                    else
+                    {
+                        Serialsetting.Form.Activate();//激活不会释放
+                        return false;
+                    }
+                }
+            }
         }
         /// <summary>
         /// 串口未连接无法触发按钮事件的判断 
