@@ -101,9 +101,11 @@ namespace SuperSerialTools.Tests
         }
 
         [Fact]
-        public void Keys_SendTheirCodeWithFormatAndHeader()
+        public void Keys_SendTheirCodeWithFormatAndHeader_AndNothingWithoutAHeader()
         {
             IR_Romote_Controller remote = NewRemote();
+            Assert.Equal("", Sent(() => Click(remote, "MENU")));
+            Assert.Contains("遥控器头码为空", Answered());
             Header(remote, "NEC", "0x1234");
             Assert.Equal("AA A7 05 01 12 34 43 FF", Sent(() => Click(remote, "MENU")));
             Assert.Equal("AA A7 05 01 12 34 07 FF", Sent(() => Click(remote, "LIFT")));

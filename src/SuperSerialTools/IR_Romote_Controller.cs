@@ -118,6 +118,11 @@ namespace SuperSerialTools
             {
                 return;
             }
+            if (IrHEADER_CODE1 == null)
+            {
+                MessageBox.Show("遥控器头码为空", "发送错误");
+                return;
+            }
             // Template tokens are swapped by plain text replacement, so the key code goes in
             // first. A code that contained the text "Format" or "HEADER_CODE1" would be rewritten
             // by the later steps. Example: NEC, header "0x1234", code "0x44" gives "AA A7 05 01 12
@@ -127,8 +132,8 @@ namespace SuperSerialTools
             EnableStatus = Code_Format();
             CommandString = CommandString.Replace("Format", EnableStatus.Trim()); ;
             EnableStatus = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE1");
-            // IrHEADER_CODE1 and IrHEADER_CODE2 must already be set by HEADER_CODE_Click. Both
-            // start as null, and Trim on null throws.
+            // IrHEADER_CODE1 and IrHEADER_CODE2 are set together by HEADER_CODE_Click. Until then
+            // both are null, and the check above shows 遥控器头码为空 and sends nothing.
             CommandString = CommandString.Replace("HEADER_CODE1", IrHEADER_CODE1.Trim()); ;
             EnableStatus = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE2");
             CommandString = CommandString.Replace("HEADER_CODE2", IrHEADER_CODE2.Trim()); ;
