@@ -50,17 +50,22 @@ namespace SuperSerialTools.Tests
         }
 
         [Fact]
-        public void Writes_SendThreeGainsEach_AndWriteAllEndsWithFinish()
+        public void Writes_SendThreeGainsEach_AndWriteAllEndsWithFinish_AndANonNumberIsNotSent()
         {
             WhiteBalance window = Open(Defaults);
             Assert.Equal(Medium, Sent(() => Click(window, "Medium")));
             Assert.Equal(Warm, Sent(() => Click(window, "Warm")));
             Assert.Equal(Cool, Sent(() => Click(window, "Cool")));
             Assert.Equal(Medium + " " + Warm + " " + Cool + " 77 62 20 30 30 20 66 66 0D", Sent(() => Click(window, "WhiteBalanceSend")));
+
+            SetText(window, "MediumGreenGain", "abc");
+            Assert.Equal("6A 61 20 30 30 20 63 30 0D 6A 63 20 30 30 20 63 30 0D", Sent(() => Click(window, "Medium")));
+            Assert.Contains(Answered(), m => m.StartsWith("增益不是数字：abc"));
+            Assert.Equal(System.Drawing.Color.Red, window.MediumGreenGain.ForeColor);
         }
 
         [Fact]
-        public void Save_WritesTheGainsFile_AndAnEmptyBoxGivesAMessage()
+        public void Save_WritesTheGainsFile_AndAnEmptyBoxGivesAMessage_AndWritesNothing()
         {
             File.Delete(DefaultFile);
             WhiteBalance window = Open(Defaults);
@@ -71,6 +76,10 @@ namespace SuperSerialTools.Tests
             SetText(window, "MediumRedGain", "");
             Sent(() => Click(window, "WhiteBalanceSave"));
             Assert.Contains("请填入内容!", Answered());
+            SetText(window, "MediumRedGain", "192");
+            SetText(window, "WarmGreenGain", "");
+            Sent(() => Click(window, "WhiteBalanceSave"));
+            Assert.Contains(Answered(), m => m.StartsWith("创建失败"));
             Assert.Equal(files, Directory.GetFiles(Application.StartupPath, "WhiteBalance_*.bin"));
         }
 

@@ -111,9 +111,17 @@ namespace WhiteBalanc
             string Send_re = Textbox.Text;
             // The decimal gain is turned into lowercase hex text, which is then sent as the ASCII
             // codes of its characters. For example, "192" becomes "c0", then "63 30", giving "6A
-            // 61 20 30 30 20 63 30 0D". Text that is not a number throws here, before anything is
-            // sent.
-            Send_re = Convert.ToString(Convert.ToInt64(Send_re), 16);
+            // 61 20 30 30 20 63 30 0D". Text that is not a number sends nothing for this box: a
+            // message says so and the box stays red.
+            try
+            {
+                Send_re = Convert.ToString(Convert.ToInt64(Send_re), 16);
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show("增益不是数字：" + Send_re + "\r\n" + ee.Message, "发送错误");
+                return;
+            }
             byte[] bytes = System.Text.Encoding.ASCII.GetBytes(Send_re.Trim());
             for (int i = 0; i < bytes.Length; i++)//根据ASILE表转化成16进制
             {
@@ -204,16 +212,25 @@ namespace WhiteBalanc
             byte[] dataList = new byte[11];
             dataList[0] = 0x57;
             dataList[1] = 0x42;
-            for (int j = 0; j <= 8; j++)          /*十六进制转化 * 高低位*/
+            // A gain that is empty or not a number shows 创建失败 and writes no file.
+            try
             {
-                // Only num[0], the low byte, is copied into the file. For example, 192 is stored
-                // as 0xC0, while 256 is stored as 0.
-                byte[] num = new byte[4];
-                num[3] = (byte)((Convert.ToInt32(Data[j]) >> 24) & 0xFF);
-                num[2] = (byte)((Convert.ToInt32(Data[j]) >> 16) & 0xFF);
-                num[1] = (byte)((Convert.ToInt32(Data[j]) >> 8) & 0xFF);
-                num[0] = (byte)(Convert.ToInt32(Data[j]) & 0xFF);
-                Array.Copy(num, 0, dataList, 2+j, 1);
+                for (int j = 0; j <= 8; j++)          /*十六进制转化 * 高低位*/
+                {
+                    // Only num[0], the low byte, is copied into the file. For example, 192 is stored
+                    // as 0xC0, while 256 is stored as 0.
+                    byte[] num = new byte[4];
+                    num[3] = (byte)((Convert.ToInt32(Data[j]) >> 24) & 0xFF);
+                    num[2] = (byte)((Convert.ToInt32(Data[j]) >> 16) & 0xFF);
+                    num[1] = (byte)((Convert.ToInt32(Data[j]) >> 8) & 0xFF);
+                    num[0] = (byte)(Convert.ToInt32(Data[j]) & 0xFF);
+                    Array.Copy(num, 0, dataList, 2+j, 1);
+                }
+            }
+            catch (Exception ee)
+            {
+                MessageBox.Show("创建失败\r\n" + ee.Message);
+                return;
             }
             /*写入自定义白平衡*/
             try
