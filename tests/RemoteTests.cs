@@ -120,8 +120,10 @@ namespace SuperSerialTools.Tests
             Run(() => SerialsttingForm.Serialsetting.Form.Close());
             Click(remote, "串口设置ToolStripMenuItem");
             Assert.True(SerialsttingForm.Serialsetting.Form.Visible);
-            Header(remote, "NEC", "0x1234");
             SetText(remote, "Send_Ir_Code", "0x44");
+            Assert.Equal("", Sent(() => Click(remote, "Send_Ir")));
+            Assert.Contains("遥控器头码为空", Answered());
+            Header(remote, "NEC", "0x1234");
             Assert.Equal("AA A7 05 01 12 34 44 FF", Sent(() => Click(remote, "Send_Ir")));
             SetText(remote, "Send_Ir_Code", "");
             Assert.Equal("", Sent(() => Click(remote, "Send_Ir")));

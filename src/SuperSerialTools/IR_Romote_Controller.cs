@@ -92,6 +92,13 @@ namespace SuperSerialTools
                 IrHEADER_CODE1 = HEADER_CODE.Substring(0, 2);
                 IrHEADER_CODE2 = HEADER_CODE.Substring(2);
             }
+            else
+            {
+                // A header shorter than two characters clears the halves, so no earlier header is
+                // sent with it.
+                IrHEADER_CODE1 = null;
+                IrHEADER_CODE2 = null;
+            }
         }
         #endregion
 
@@ -132,8 +139,9 @@ namespace SuperSerialTools
             EnableStatus = Code_Format();
             CommandString = CommandString.Replace("Format", EnableStatus.Trim()); ;
             EnableStatus = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE1");
-            // IrHEADER_CODE1 and IrHEADER_CODE2 are set together by HEADER_CODE_Click. Until then
-            // both are null, and the check above shows 遥控器头码为空 and sends nothing.
+            // IrHEADER_CODE1 and IrHEADER_CODE2 are set together by HEADER_CODE_Click. Until then,
+            // or after a non-Konka header shorter than two characters, both are null, and the
+            // check above shows 遥控器头码为空 and sends nothing.
             CommandString = CommandString.Replace("HEADER_CODE1", IrHEADER_CODE1.Trim()); ;
             EnableStatus = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE2");
             CommandString = CommandString.Replace("HEADER_CODE2", IrHEADER_CODE2.Trim()); ;

@@ -91,7 +91,7 @@ namespace SuperSerialTools
         /// <summary>
         /// Ten rows of seven values. The row labels stop after option6, but the row count follows
         /// the area enum. The last entry pairs with the six values before it, so change it together
-        /// with them. Rows 6, 7 and 9 differ from row 1 only in column 5, by one.
+        /// with them. Rows 6 to 9 repeat rows 1 to 4.
         /// </summary>
         public static string[,] Tool_option_data = new string[,]
         {/*option1*/{ "394", "22", "2816", "67", "395633733", "273910784", "31759" },
@@ -100,10 +100,10 @@ namespace SuperSerialTools
          /*option4*/{ "394", "22", "2816", "67", "327476293", "273714176", "55653" },
          /*option5*/{ "394", "22", "2816", "67", "327476293", "273910784", "55919" },
          /*option6*/{ "394", "22", "2816", "67", "328524869", "273910784", "40425" },
-                    { "394", "22", "2816", "67", "327476293", "273910785", "55919" },
-                    { "394", "22", "2816", "67", "327476293", "273910785", "55919" },
+                    { "394", "22", "2816", "67", "327476293", "273910784", "55919" },
+                    { "394", "22", "2816", "67", "327476293", "273910784", "55919" },
                     { "394", "22", "2816", "67", "327476293", "273714176", "55653" },
-                    { "394", "22", "2816", "67", "327476293", "273910785", "55919" }
+                    { "394", "22", "2816", "67", "327476293", "273910784", "55919" }
         };
         /// <summary>
         /// Sixteen candidate column-5 values per row, each 256 above the previous one. For example,
