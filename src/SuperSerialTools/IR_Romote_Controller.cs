@@ -10,11 +10,11 @@ namespace SuperSerialTools
         public static IR_Romote_Controller Form;
         public IR_Romote_Controller Form23 = null;
 
-        private string IrininFileDialog = null;
+        private string profileName = null;
         private string IrHEADER_CODE1 = null;
         private string IrHEADER_CODE2 = null;
         private string HEADER_CODE = null;
-        private string openFileDialog = null;
+        private string profilePath = null;
         private int counter;
         private int second = 10;
         private System.Drawing.Point mouseDownPoint;
@@ -46,8 +46,8 @@ namespace SuperSerialTools
             {
                 Set_Profile(openFileDialog.FileName);
                 string strpath = AppDomain.CurrentDomain.BaseDirectory;
-                CodeFormat.Text = INIFILE.Profile.LoadProfilefile(this.openFileDialog, "IR_SETTING", "CodeFormat");
-                Header_Code.Text = INIFILE.Profile.LoadProfilefile(this.openFileDialog, "IR_SETTING", "HEADER_CODE");
+                CodeFormat.Text = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "CodeFormat");
+                Header_Code.Text = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "HEADER_CODE");
                 // Recomputes the header halves straight after loading, so sends use the file's
                 // header without the user leaving the header box.
                 HEADER_CODE_Click(sender, e);
@@ -61,9 +61,9 @@ namespace SuperSerialTools
         /// </summary>
         private void Set_Profile(string file)
         {
-            IrininFileDialog = System.IO.Path.GetFileName(file);
-            this.openFileDialog = file;
-            label3.Text = "配置文件：" + IrininFileDialog;
+            profileName = System.IO.Path.GetFileName(file);
+            profilePath = file;
+            label3.Text = "配置文件：" + profileName;
         }
 
         #endregion
@@ -108,7 +108,7 @@ namespace SuperSerialTools
             // loaded. In that case nothing is sent.
             if (label3.Text == "配置文件：")
                 return;
-            string IRCODE = INIFILE.Profile.LoadProfilefile(this.openFileDialog, "IR_CODE", KEY);
+            string IRCODE = INIFILE.Profile.LoadProfilefile(profilePath, "IR_CODE", KEY);
             // Saved entries have the form "code,X,Y" (see the save handler), so only the first
             // field is the key code. "0x14,87,24" sends "0x14", and the prefix is stripped later.
             string[] parts = IRCODE.Split(',');
@@ -138,12 +138,12 @@ namespace SuperSerialTools
             CommandString = CommandString.Replace("Command", stringFormat(IRCode.Trim())); ;
             EnableStatus = Code_Format();
             CommandString = CommandString.Replace("Format", EnableStatus.Trim()); ;
-            EnableStatus = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE1");
+            EnableStatus = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "HEADER_CODE1");
             // IrHEADER_CODE1 and IrHEADER_CODE2 are set together by HEADER_CODE_Click. Until then,
             // or after a non-Konka header shorter than two characters, both are null, and the
             // check above shows 遥控器头码为空 and sends nothing.
             CommandString = CommandString.Replace("HEADER_CODE1", IrHEADER_CODE1.Trim()); ;
-            EnableStatus = INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE2");
+            EnableStatus = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "HEADER_CODE2");
             CommandString = CommandString.Replace("HEADER_CODE2", IrHEADER_CODE2.Trim()); ;
             Command.Text = "发送命令：" + CommandString;
             SerialTools.frm1.Send_Command(CommandString);
@@ -239,7 +239,7 @@ namespace SuperSerialTools
         /// IR_Romoter and the loaded file's IR_CODE section. INPUT reads its code from the IR_KEY
         /// section of the loaded file.
         /// </summary>
-        private void INPUT_Click(object sender, EventArgs e) => IR_Romote_Send_Command(INIFILE.Profile.LoadProfilefile(openFileDialog, "IR_KEY", "INPUT"));
+        private void INPUT_Click(object sender, EventArgs e) => IR_Romote_Send_Command(INIFILE.Profile.LoadProfilefile(profilePath, "IR_KEY", "INPUT"));
         private void ARC_Click(object sender, EventArgs e) => IR_Romote_Send_Command("79");      //ARC
         private void ONE_Click(object sender, EventArgs e) => IR_Romote_Send_Command("11");
         private void TWO_Click(object sender, EventArgs e) => IR_Romote_Send_Command("12");        //TWO
@@ -313,13 +313,13 @@ namespace SuperSerialTools
             }
             else
             {
-                INIFILE.Profile.SaveProfilefile(openFileDialog, "IR_SETTING", "CodeFormat", CodeFormat.Text);
-                INIFILE.Profile.SaveProfilefile(openFileDialog, "IR_SETTING", "HEADER_CODE", Header_Code.Text);
-                Console.WriteLine(openFileDialog);
-                INIFILE.Profile.SaveProfilefile(openFileDialog, "IR_CODE", "POWER", "0x14," + POWER.Location.X.ToString() + "," + POWER.Location.Y.ToString());
+                INIFILE.Profile.SaveProfilefile(profilePath, "IR_SETTING", "CodeFormat", CodeFormat.Text);
+                INIFILE.Profile.SaveProfilefile(profilePath, "IR_SETTING", "HEADER_CODE", Header_Code.Text);
+                Console.WriteLine(profilePath);
+                INIFILE.Profile.SaveProfilefile(profilePath, "IR_CODE", "POWER", "0x14," + POWER.Location.X.ToString() + "," + POWER.Location.Y.ToString());
                 // The IR_KEY/INPUT entry read by INPUT_Click is written only when a config file is
                 // loaded.
-                INIFILE.Profile.SaveProfilefile(openFileDialog, "IR_KEY", "INPUT", "0x80");
+                INIFILE.Profile.SaveProfilefile(profilePath, "IR_KEY", "INPUT", "0x80");
             }
         }
         #endregion
