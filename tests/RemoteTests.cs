@@ -32,7 +32,7 @@ namespace SuperSerialTools.Tests
         {
             SetText(remote, "CodeFormat", format);
             SetText(remote, "Header_Code", header);
-            Call(remote, "HEADER_CODE_Click");
+            Call(remote, "Header_Code_Leave");
         }
 
         static void Browse(IR_Romote_Controller remote, string file)

@@ -143,7 +143,7 @@ namespace SuperSerialTools
             this.Header_Code.Name = "Header_Code";
             this.Header_Code.Size = new System.Drawing.Size(45, 21);
             this.Header_Code.TabIndex = 65;
-            this.Header_Code.Leave += new System.EventHandler(this.HEADER_CODE_Click);
+            this.Header_Code.Leave += new System.EventHandler(this.Header_Code_Leave);
             // 
             // inifile
             // 
@@ -790,7 +790,7 @@ namespace SuperSerialTools
             this.Icon = ((System.Drawing.Icon)(resources.GetObject("$this.Icon")));
             this.Name = "IR_Romote_Controller";
             this.Text = "串口遥控器";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.Main_FormClosed);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.IR_Romote_Controller_FormClosed);
             this.menuStrip2.ResumeLayout(false);
             this.menuStrip2.PerformLayout();
             this.statusStrip1.ResumeLayout(false);

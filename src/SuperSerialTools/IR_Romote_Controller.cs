@@ -28,7 +28,7 @@ namespace SuperSerialTools
             this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedSingle;
         }
 
-        private void Main_FormClosed(object sender, EventArgs e)
+        private void IR_Romote_Controller_FormClosed(object sender, EventArgs e)
         {
             // Restores the main window when this form closes.
             SerialTools.frm1.WindowState = System.Windows.Forms.FormWindowState.Normal;
@@ -50,7 +50,7 @@ namespace SuperSerialTools
                 Header_Code.Text = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "HEADER_CODE");
                 // Recomputes the header halves straight after loading, so sends use the file's
                 // header without the user leaving the header box.
-                HEADER_CODE_Click(sender, e);
+                Header_Code_Leave(sender, e);
 
             }
         }
@@ -70,10 +70,10 @@ namespace SuperSerialTools
 
         #region 遥控器码值转换
         /// <summary>
-        /// Also wired to Header_Code.Leave, so the header dialog appears every time focus leaves
+        /// Wired to Header_Code.Leave, so the header dialog appears every time focus leaves
         /// that box.
         /// </summary>
-        private void HEADER_CODE_Click(object sender, EventArgs e)
+        private void Header_Code_Leave(object sender, EventArgs e)
         {
             HEADER_CODE = stringFormat(Header_Code.Text);
             MessageBox.Show("0x" + HEADER_CODE, "遥控器头码");
@@ -139,7 +139,7 @@ namespace SuperSerialTools
             EnableStatus = Code_Format();
             CommandString = CommandString.Replace("Format", EnableStatus.Trim()); ;
             EnableStatus = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "HEADER_CODE1");
-            // IrHEADER_CODE1 and IrHEADER_CODE2 are set together by HEADER_CODE_Click. Until then,
+            // IrHEADER_CODE1 and IrHEADER_CODE2 are set together by Header_Code_Leave. Until then,
             // or after a non-Konka header shorter than two characters, both are null, and the
             // check above shows 遥控器头码为空 and sends nothing.
             CommandString = CommandString.Replace("HEADER_CODE1", IrHEADER_CODE1.Trim()); ;
@@ -216,7 +216,7 @@ namespace SuperSerialTools
         }
 
         #region 遥控器窗体初始化
-        private void AboutBox_Load(object sender, EventArgs e)
+        private void IR_Romote_Controller_Load(object sender, EventArgs e)
         { }
         #endregion
 

@@ -91,7 +91,7 @@ namespace SuperSerialTools
 
         private void 串口遥控器ToolStripMenuItem_Click(object sender, EventArgs e)
         {
-            // IR_Romote_Controller.Main_FormClosed restores this window.
+            // IR_Romote_Controller.IR_Romote_Controller_FormClosed restores this window.
             IR_Romote_Controller.Form = ShowForm(IR_Romote_Controller.Form);
             WindowState = FormWindowState.Minimized;
         }

@@ -303,7 +303,7 @@ namespace WhiteBalanc
             this.Controls.Add(this.WhiteBalancegroup);
             this.Name = "WhiteBalance";
             this.Text = "WhiteBalance";
-            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.WhiteBalanceSave_Click);
+            this.FormClosed += new System.Windows.Forms.FormClosedEventHandler(this.WhiteBalance_FormClosed);
             this.WhiteBalancegroup.ResumeLayout(false);
             this.WhiteBalancegroup.PerformLayout();
             this.ResumeLayout(false);

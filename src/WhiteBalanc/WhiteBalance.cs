@@ -175,7 +175,7 @@ namespace WhiteBalanc
             frm1.Send_Command(Command);
         }
 
-        private void WhiteBalanceSave_Click(object sender, FormClosedEventArgs e)
+        private void WhiteBalance_FormClosed(object sender, FormClosedEventArgs e)
         {
             WhiteBalance_Build_Click(sender, e);
         }
