@@ -139,8 +139,8 @@ namespace SuperSerialTools.Tests
             Run(() => Field<TabControl>(remote, "遥控器按键").SelectedIndex = 1);
             string sent = Sent(() =>
             {
-                Click(remote, "TEXT");
-                Assert.Equal("定时(10)", Field<Button>(remote, "TEXT").Text);
+                Click(remote, "打开定时");
+                Assert.Equal("定时(10)", Field<Button>(remote, "打开定时").Text);
                 // Twelve ticks make a cycle; 20 ms ticks instead of 1 s ones keep the test short.
                 Field<Timer>(remote, "timer1").Interval = 20;
             }, 1500);

@@ -95,7 +95,7 @@ namespace SuperSerialTools
             this.tabPage2 = new System.Windows.Forms.TabPage();
             this.定时时间 = new System.Windows.Forms.TextBox();
             this.关闭定时 = new System.Windows.Forms.Button();
-            this.TEXT = new System.Windows.Forms.Button();
+            this.打开定时 = new System.Windows.Forms.Button();
             this.menuStrip2.SuspendLayout();
             this.statusStrip1.SuspendLayout();
             this.遥控器按键.SuspendLayout();
@@ -735,7 +735,7 @@ namespace SuperSerialTools
             this.tabPage2.BackColor = System.Drawing.SystemColors.Control;
             this.tabPage2.Controls.Add(this.定时时间);
             this.tabPage2.Controls.Add(this.关闭定时);
-            this.tabPage2.Controls.Add(this.TEXT);
+            this.tabPage2.Controls.Add(this.打开定时);
             this.tabPage2.Location = new System.Drawing.Point(4, 22);
             this.tabPage2.Name = "tabPage2";
             this.tabPage2.Padding = new System.Windows.Forms.Padding(3);
@@ -760,15 +760,15 @@ namespace SuperSerialTools
             this.关闭定时.UseVisualStyleBackColor = true;
             this.关闭定时.Click += new System.EventHandler(this.关闭定时_Click);
             // 
-            // TEXT
+            // 打开定时
             // 
-            this.TEXT.Location = new System.Drawing.Point(83, 33);
-            this.TEXT.Name = "TEXT";
-            this.TEXT.Size = new System.Drawing.Size(67, 23);
-            this.TEXT.TabIndex = 117;
-            this.TEXT.Text = "定时(&O)";
-            this.TEXT.UseVisualStyleBackColor = true;
-            this.TEXT.Click += new System.EventHandler(this.TEXT_Click);
+            this.打开定时.Location = new System.Drawing.Point(83, 33);
+            this.打开定时.Name = "打开定时";
+            this.打开定时.Size = new System.Drawing.Size(67, 23);
+            this.打开定时.TabIndex = 117;
+            this.打开定时.Text = "定时(&O)";
+            this.打开定时.UseVisualStyleBackColor = true;
+            this.打开定时.Click += new System.EventHandler(this.打开定时_Click);
             // 
             // IR_Romote_Controller
             // 
@@ -868,7 +868,7 @@ namespace SuperSerialTools
         private System.Windows.Forms.TabPage tabPage2;
         private System.Windows.Forms.TextBox 定时时间;
         private System.Windows.Forms.Button 关闭定时;
-        private System.Windows.Forms.Button TEXT;
+        private System.Windows.Forms.Button 打开定时;
         private System.Windows.Forms.ToolStripMenuItem 串口设置ToolStripMenuItem;
     }
 }

@@ -202,7 +202,7 @@ namespace SuperSerialTools
         {
             if (counter <= second)
             {
-                TEXT.Text = string.Format("定时({0})", second - counter);
+                打开定时.Text = string.Format("定时({0})", second - counter);
                 this.Refresh();
                 counter++;
             }
@@ -221,11 +221,11 @@ namespace SuperSerialTools
         #endregion
 
         #region 定时接收打开
-        private void TEXT_Click(object sender, EventArgs e)
+        private void 打开定时_Click(object sender, EventArgs e)
         {
             // Clicking again restarts the countdown from 10 without stopping the timer.
             counter = 0;
-            TEXT.Text = string.Format("定时({0})", second - counter);
+            打开定时.Text = string.Format("定时({0})", second - counter);
             timer1.Enabled = true;
             // Every tick is one countdown step, so the period between sends is set by this
             // interval together with second.
