@@ -120,8 +120,8 @@ namespace SuperSerialTools
         public void IR_Romote_Send_Command(string IRCode)
         {
             string EnableStatus = null;
-            // Nothing is built or sent when SerialTools.frm1.SerialTools_frm1() returns false.
-            if (!SerialTools.frm1.SerialTools_frm1())
+            // Nothing is built or sent when SerialTools.frm1.CheckSerialPort() returns false.
+            if (!SerialTools.frm1.CheckSerialPort())
             {
                 return;
             }

@@ -24,7 +24,7 @@ namespace SuperSerialTools
         /// Returns true only when the port is open. Otherwise it brings up the serial settings
         /// window and returns false so the caller sends nothing.
         /// </summary>
-        public bool SerialTools_frm1()
+        public bool CheckSerialPort()
         {
             if (sp1.IsOpen)
             {

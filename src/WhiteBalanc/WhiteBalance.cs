@@ -25,7 +25,7 @@ namespace WhiteBalanc
         /// Returns true only when the port is open. Otherwise it shows the settings window,
         /// creating it again if it is null or disposed, and returns false so the caller stops.
         /// </summary>
-        public bool SerialTools_frm1()//封装判断方法（比较常用）
+        public bool CheckSerialPort()//封装判断方法（比较常用）
         {
             if (frm1.sp1.IsOpen)
             {
@@ -64,7 +64,7 @@ namespace WhiteBalanc
         /// <param name="e"></param>
         private void startWhiteBalance_Click(object sender, EventArgs e)
         {
-            if (!SerialTools_frm1())
+            if (!CheckSerialPort())
             {
                 return;
             }
@@ -84,7 +84,7 @@ namespace WhiteBalanc
 
         public void FinishWhiteBalance_Click(object sender, EventArgs e)
         {
-            if (!SerialTools_frm1())
+            if (!CheckSerialPort())
             {
                 return;
             }
@@ -99,7 +99,7 @@ namespace WhiteBalanc
         /// </summary>
         private void Send_Balance_Command(string SetID, TextBox Textbox)
         {
-            if (!SerialTools_frm1())
+            if (!CheckSerialPort())
             {
                 return;
             }
@@ -152,7 +152,7 @@ namespace WhiteBalanc
         }
         private void WhiteBalanceSend_Click(object sender, EventArgs e)
         {
-            if (!SerialTools_frm1())
+            if (!CheckSerialPort())
             {
                 return;
             }
@@ -167,7 +167,7 @@ namespace WhiteBalanc
         }
         private void WhiteBalanceReset_Click(object sender, EventArgs e)
         {
-            if (!SerialTools_frm1())
+            if (!CheckSerialPort())
             {
                 return;
             }
