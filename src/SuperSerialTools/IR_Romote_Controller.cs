@@ -45,7 +45,6 @@ namespace SuperSerialTools
             if (openFileDialog.ShowDialog() == DialogResult.OK)
             {
                 Set_Profile(openFileDialog.FileName);
-                string strpath = AppDomain.CurrentDomain.BaseDirectory;
                 CodeFormat.Text = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "CodeFormat");
                 Header_Code.Text = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "HEADER_CODE");
                 // Recomputes the header halves straight after loading, so sends use the file's
@@ -135,16 +134,16 @@ namespace SuperSerialTools
             // by the later steps. Example: NEC, header "0x1234", code "0x44" gives "AA A7 05 01 12
             // 34 44 FF".
             string CommandString = "AA A7 05 Format HEADER_CODE1 HEADER_CODE2 Command FF";
-            CommandString = CommandString.Replace("Command", stringFormat(IRCode.Trim())); ;
+            CommandString = CommandString.Replace("Command", stringFormat(IRCode.Trim()));
             EnableStatus = Code_Format();
-            CommandString = CommandString.Replace("Format", EnableStatus.Trim()); ;
+            CommandString = CommandString.Replace("Format", EnableStatus.Trim());
             EnableStatus = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "HEADER_CODE1");
             // IrHEADER_CODE1 and IrHEADER_CODE2 are set together by Header_Code_Leave. Until then,
             // or after a non-Konka header shorter than two characters, both are null, and the
             // check above shows 遥控器头码为空 and sends nothing.
-            CommandString = CommandString.Replace("HEADER_CODE1", IrHEADER_CODE1.Trim()); ;
+            CommandString = CommandString.Replace("HEADER_CODE1", IrHEADER_CODE1.Trim());
             EnableStatus = INIFILE.Profile.LoadProfilefile(profilePath, "IR_SETTING", "HEADER_CODE2");
-            CommandString = CommandString.Replace("HEADER_CODE2", IrHEADER_CODE2.Trim()); ;
+            CommandString = CommandString.Replace("HEADER_CODE2", IrHEADER_CODE2.Trim());
             Command.Text = "发送命令：" + CommandString;
             SerialTools.frm1.Send_Command(CommandString);
 
@@ -177,16 +176,14 @@ namespace SuperSerialTools
         #region 去掉0x等符号
         private string stringFormat(string str)
         {
-            string old = str;
-            string new1 = old.Trim();
-            // Both ASCII and full-width commas become spaces, so "0x12，0x34" and "0x12,0x34" both
-            // give "12 34".
-            string new2 = new1.Replace(',', ' ');
-            string new3 = new2.Replace('，', ' ');
-            // The "0x" removal is case-sensitive, so "0X12" keeps its prefix. Inner spaces are
-            // kept; only the ends are trimmed.
-            string new4 = new3.Replace("0x", "");
-            return new4;
+            return str.Trim()
+                // Both ASCII and full-width commas become spaces, so "0x12，0x34" and "0x12,0x34" both
+                // give "12 34".
+                .Replace(',', ' ')
+                .Replace('，', ' ')
+                // The "0x" removal is case-sensitive, so "0X12" keeps its prefix. Inner spaces are
+                // kept; only the ends are trimmed.
+                .Replace("0x", "");
         }
         #endregion
 

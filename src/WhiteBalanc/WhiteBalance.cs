@@ -125,8 +125,7 @@ namespace WhiteBalanc
             byte[] bytes = System.Text.Encoding.ASCII.GetBytes(Send_re.Trim());
             for (int i = 0; i < bytes.Length; i++)//根据ASILE表转化成16进制
             {
-                single_data = Convert.ToString(bytes[i]);
-                single_data = Convert.ToString(Convert.ToInt64(single_data), 16);
+                single_data = Convert.ToString(bytes[i], 16);
                 // Each entry is two hex digits plus a space, so i*3 always equals the current
                 // length of re and Insert acts as an append. ASCII hex digits are 0x30–0x39 and
                 // 0x61–0x66, so every entry has exactly two digits.
