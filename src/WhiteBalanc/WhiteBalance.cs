@@ -106,34 +106,34 @@ namespace WhiteBalanc
             // The text stays red until the command is sent.
             Textbox.ForeColor = System.Drawing.Color.Red;
             string single_data;//表示第几个数
-            string re = "";
-            string Balance_numberTest = @"6A SetID 20 30 30 20 Command 0D";
-            string Send_re = Textbox.Text;
+            string GainCodes = "";
+            string Balance_Command = @"6A SetID 20 30 30 20 Command 0D";
+            string Gain = Textbox.Text;
             // The decimal gain is turned into lowercase hex text, which is then sent as the ASCII
             // codes of its characters. For example, "192" becomes "c0", then "63 30", giving "6A
             // 61 20 30 30 20 63 30 0D". Text that is not a number sends nothing for this box: a
             // message says so and the box stays red.
             try
             {
-                Send_re = Convert.ToString(Convert.ToInt64(Send_re), 16);
+                Gain = Convert.ToString(Convert.ToInt64(Gain), 16);
             }
             catch (Exception ee)
             {
-                MessageBox.Show("增益不是数字：" + Send_re + "\r\n" + ee.Message, "发送错误");
+                MessageBox.Show("增益不是数字：" + Gain + "\r\n" + ee.Message, "发送错误");
                 return;
             }
-            byte[] bytes = System.Text.Encoding.ASCII.GetBytes(Send_re.Trim());
+            byte[] bytes = System.Text.Encoding.ASCII.GetBytes(Gain.Trim());
             for (int i = 0; i < bytes.Length; i++)//根据ASILE表转化成16进制
             {
                 single_data = Convert.ToString(bytes[i], 16);
                 // Each entry is two hex digits plus a space, so i*3 always equals the current
-                // length of re and Insert acts as an append. ASCII hex digits are 0x30–0x39 and
+                // length of GainCodes and Insert acts as an append. ASCII hex digits are 0x30–0x39 and
                 // 0x61–0x66, so every entry has exactly two digits.
-                re = re.Insert(i * 3, single_data + " ");//insert方法是往re中i*3的位置插入single_data。 有多少个字符数据就进行几次转换。
+                GainCodes = GainCodes.Insert(i * 3, single_data + " ");//insert方法是往GainCodes中i*3的位置插入single_data。 有多少个字符数据就进行几次转换。
             }
-            Balance_numberTest = Balance_numberTest.Replace("Command", re.Trim());
-            Balance_numberTest = Balance_numberTest.Replace("SetID", SetID);
-            frm1.Send_Command(Balance_numberTest);
+            Balance_Command = Balance_Command.Replace("Command", GainCodes.Trim());
+            Balance_Command = Balance_Command.Replace("SetID", SetID);
+            frm1.Send_Command(Balance_Command);
             Textbox.ForeColor = System.Drawing.Color.Black;
         }
         private void Balance(object sender, EventArgs e)
